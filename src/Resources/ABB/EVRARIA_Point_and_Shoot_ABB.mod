@@ -1,0 +1,39 @@
+MODULE EVRARIA_Point_and_Shoot
+    PERS num {WELD_NUM_VAR} := 0;
+
+    PROC EVRARIA_LASER_EN()
+        SetDO {LASER_EN_DO}, 1;
+        WaitDI {LASER_READY_DI}, 1;
+    ENDPROC
+
+    PROC EVRARIA_LASER_DIS()
+        SetDO {LASER_EN_DO}, 0;
+    ENDPROC
+
+    PROC EVRARIA_SELECT_WELD(num weld)
+        {WELD_NUM_VAR} := weld;
+    ENDPROC
+
+    PROC EVRARIA_PREP_WELD()
+        SetDO {SCAN_TRIG_DO}, 0;
+    ENDPROC
+
+    PROC EVRARIA_EXECUTE_WELD()
+        PulseDO \PLength:=0.5, {SCAN_TRIG_DO};
+        WaitDI {SCAN_DONE_DI}, 1;
+    ENDPROC
+
+    PROC EVRARIA_SHUTDOWN_WELD()
+        {WELD_NUM_VAR} := 0;
+        EVRARIA_LASER_DIS;
+    ENDPROC
+
+    PROC EVRARIA_EXAMPLE_WELD()
+        EVRARIA_LASER_EN;
+        EVRARIA_SELECT_WELD 1;
+        EVRARIA_PREP_WELD;
+        !Move to the scan point here
+        EVRARIA_EXECUTE_WELD;
+        EVRARIA_SHUTDOWN_WELD;
+    ENDPROC
+ENDMODULE

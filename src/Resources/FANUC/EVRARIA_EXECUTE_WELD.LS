@@ -1,0 +1,12 @@
+/PROG  EVRARIA_EXECUTE_WELD
+/ATTR
+COMMENT		= "Trigger scan";
+/MN
+   1:  DO[{SCAN_TRIG_DO}]=PULSE,0.5sec ;
+   2:  WAIT DI[{SCAN_DONE_DI}]=ON TIMEOUT,LBL[99] ;
+   3:  R[{SCAN_STATUS_R}]=1 ;
+   4:  END ;
+   5:  LBL[99] ;
+   6:  UALM[{SCAN_FAIL_UALM}] ;
+/POS
+/END

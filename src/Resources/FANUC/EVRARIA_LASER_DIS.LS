@@ -1,0 +1,7 @@
+/PROG  EVRARIA_LASER_DIS
+/ATTR
+COMMENT		= "Laser off";
+/MN
+   1:  DO[{LASER_EN_DO}]=OFF ;
+/POS
+/END

@@ -1,0 +1,8 @@
+/PROG  EVRARIA_LASER_EN
+/ATTR
+COMMENT		= "Laser on";
+/MN
+   1:  DO[{LASER_EN_DO}]=ON ;
+   2:  WAIT DI[{LASER_READY_DI}]=ON ;
+/POS
+/END

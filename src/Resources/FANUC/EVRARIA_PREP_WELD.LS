@@ -1,0 +1,9 @@
+/PROG  EVRARIA_PREP_WELD
+/ATTR
+COMMENT		= "Prepare scan";
+/MN
+   1:  R[{SCAN_STATUS_R}]=0 ;
+   2:  DO[{SCAN_TRIG_DO}]=OFF ;
+   3:  $UALRM_SEV[{SCAN_FAIL_UALM}]={SCAN_FAIL_SEV} ;
+/POS
+/END

@@ -1,0 +1,7 @@
+/PROG  EVRARIA_SELECT_WELD
+/ATTR
+COMMENT		= "Select weld";
+/MN
+   1:  R[{WELD_NUM_R}]=AR[1] ;
+/POS
+/END

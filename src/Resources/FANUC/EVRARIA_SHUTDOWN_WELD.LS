@@ -1,0 +1,8 @@
+/PROG  EVRARIA_SHUTDOWN_WELD
+/ATTR
+COMMENT		= "Shut down scan";
+/MN
+   1:  R[{WELD_NUM_R}]=0 ;
+   2:  CALL EVRARIA_LASER_DIS ;
+/POS
+/END
