@@ -238,7 +238,6 @@ namespace ScannerRobotSoftwareSetup
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoSize = true;
-            this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.ClientSize = new System.Drawing.Size(339, 274);
             this.Controls.Add(this.browseBtn);
             this.Controls.Add(this.okSetupBtn);
