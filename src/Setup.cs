@@ -290,14 +290,11 @@ namespace ScannerRobotSoftwareSetup
         }
 
         /// <summary>
-        /// OnClose runs here and again from FormClosing once Close is called.
+        /// OnClose runs once, from FormClosing, as for every other way of closing.
         /// </summary>
         private void okSetupBtn_Click(object sender, EventArgs e)
         {
-            if (OnClose())
-            {
-                this.Close();
-            }
+            this.Close();
         }
 
         /// <summary>
