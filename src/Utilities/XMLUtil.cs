@@ -88,10 +88,9 @@ namespace ScannerRobotSoftwareSetup.Utilities
                     filename = GlobalSettings.outputDir + Properties.Resources.FileTreeSeparator + robot.Name + "_" + Properties.Resources.RecordFile;
                 }
                 // The old record is deleted first. File.Delete does nothing if the file is
-                // missing. The XmlWriter is created without mySettings, so the indent and newline
-                // options set above are not applied.
+                // missing.
                 File.Delete(filename);
-                w = XmlWriter.Create(filename);
+                w = XmlWriter.Create(filename, mySettings);
 
                 w.WriteStartDocument();
                 w.WriteStartElement(Properties.Resources.XMLRecord);
@@ -176,6 +175,8 @@ namespace ScannerRobotSoftwareSetup.Utilities
                 {
                     XmlReaderSettings xmlReaderSetting = new XmlReaderSettings();
                     xmlReaderSetting.CloseInput = true;
+                    // The record is indented; skipping that white space keeps an empty value empty.
+                    xmlReaderSetting.IgnoreWhitespace = true;
                     XmlReader xmlReader;
                     if (filename == null)
                     {
