@@ -28,9 +28,8 @@ namespace ScannerRobotSoftwareSetup
         /// </summary>
         IRobot robot;
         /// <summary>
-        /// Widest option label measured so far, passed to every row so the text boxes line up; it
-        /// starts at -1 and is never reset, so after a reload it holds the widest label seen since
-        /// the form opened.
+        /// Widest option label of the current brand, passed to every row so the text boxes line up;
+        /// each load resets it to -1 and measures its own labels.
         /// </summary>
         int largestLabelWidth = -1;
 
@@ -88,6 +87,7 @@ namespace ScannerRobotSoftwareSetup
                 // both inside the Load handler.
                 string[] cfg = s.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
                 string[] option;
+                largestLabelWidth = -1;
                 Label lbl = new Label();
                 lbl.AutoSize = true; //Needed to measure label width
                 // This first pass only measures: each label is placed in the panel and auto-sized
@@ -385,8 +385,10 @@ namespace ScannerRobotSoftwareSetup
             try
             {
                 // now save replaced settings
-                saveFiles(replacedFiles, userEntries);
-                MessageBox.Show(Resources.SaveSuccess);
+                if (saveFiles(replacedFiles, userEntries))
+                {
+                    MessageBox.Show(Resources.SaveSuccess);
+                }
             }
             catch
             {
@@ -397,9 +399,10 @@ namespace ScannerRobotSoftwareSetup
         /// <summary>
         /// Writes each finished text under the name at the same index from getAllFileNames, so both
         /// robot lists must be in the same order and the names list at least as long. Failures are
-        /// reported here in their own message box and are not rethrown.
+        /// reported here in their own message box and are not rethrown; the result tells whether
+        /// every file was written.
         /// </summary>
-        private void saveFiles(string[] replaced, List<string> userEntries)
+        private bool saveFiles(string[] replaced, List<string> userEntries)
         {
             try
             {
@@ -415,6 +418,7 @@ namespace ScannerRobotSoftwareSetup
                 // The record is written only after every file has been written; an earlier
                 // exception skips it.
                 XMLUtil.WriteXMLRecord(mainOptions, robot, null);
+                return true;
             }
             catch (UnauthorizedAccessException)
             {
@@ -424,6 +428,7 @@ namespace ScannerRobotSoftwareSetup
             {
                 MessageBox.Show(Resources.SaveFailGeneral, Resources.SaveFail, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            return false;
         }
 
         /// <summary>
