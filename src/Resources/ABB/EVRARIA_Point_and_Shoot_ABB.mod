@@ -1,4 +1,4 @@
-MODULE EVRARIA_Point_and_Shoot
+MODULE EVRARIA_Point_and_Shoot_ABB
     PERS num {WELD_NUM_VAR} := 0;
 
     PROC EVRARIA_LASER_EN()
