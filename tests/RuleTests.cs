@@ -162,6 +162,11 @@ namespace ScannerRobotSoftwareSetup.Tests
             {
                 FillAndBuild();
                 CollectionAssert.AreEqual(new[] { Resources.SaveFailGeneral }, dialogs.Messages);
+                form.Close();
+                form = Ui.Open(Resources.Fanuc, dir);
+                Directory.CreateDirectory(Path.Combine(dir, Resources.Fanuc + "_" + Resources.RecordFile));
+                FillAndBuild();
+                CollectionAssert.AreEqual(new[] { Resources.SaveFailGeneral, Resources.SaveFailUnauth }, dialogs.Messages);
             }
         }
 

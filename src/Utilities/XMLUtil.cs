@@ -138,6 +138,8 @@ namespace ScannerRobotSoftwareSetup.Utilities
                 {
                     w.Close();
                 }
+                // The caller reports the failure; the old record is already gone.
+                throw;
             }
 
         }
@@ -186,81 +188,92 @@ namespace ScannerRobotSoftwareSetup.Utilities
                     {
                         xmlReader = XmlReader.Create(filename, xmlReaderSetting);
                     }
-                    while (xmlReader.Read())
+                    // A file that is not well-formed XML shows the same failure as a record cut short.
+                    try
                     {
-                        if (xmlReader.IsStartElement())
+                        while (xmlReader.Read())
                         {
-                            switch (getTag(xmlReader.Name))
+                            if (xmlReader.IsStartElement())
                             {
-                                // The reader moves to the text node inside the element. A record
-                                // for another robot closes the reader and stops before any value
-                                // is filled in.
-                                case XMLTags.Robot_Type:
-                                    xmlReader.Read();
-                                    if (xmlReader.Value.Equals(RobotUtil.getRobot(GlobalSettings.selectedRobot)))
-                                    {
-                                        break;
-                                    }
-                                    else
-                                    {
-                                        xmlReader.Close();
-                                        MessageBox.Show(Properties.Resources.UnableToOpen, Properties.Resources.UnableToOpenTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                                        return;
-                                    }
-                                // Reads forward until both a label and a value are found, in
-                                // either order. They are then applied as one pair and cleared for
-                                // the next entry.
-                                case XMLTags.SoftwareOptionEntry:
-                                    while (label == null || entry == null)
-                                    {
-                                        if (xmlReader.IsStartElement())
+                                switch (getTag(xmlReader.Name))
+                                {
+                                    // The reader moves to the text node inside the element. A record
+                                    // for another robot closes the reader and stops before any value
+                                    // is filled in.
+                                    case XMLTags.Robot_Type:
+                                        xmlReader.Read();
+                                        if (xmlReader.Value.Equals(RobotUtil.getRobot(GlobalSettings.selectedRobot)))
                                         {
-                                            switch (getTag(xmlReader.Name))
-                                            {
-                                                case XMLTags.Label:
-                                                    if(xmlReader.Read())
-                                                    {
-                                                        label = xmlReader.Value;
-                                                    }
-                                                    break;
-                                                case XMLTags.Value:
-                                                    if (xmlReader.Read())
-                                                    {
-                                                        entry = xmlReader.Value;
-                                                    }
-                                                    break;
-                                                default:
-                                                    // Any other element is stepped past so this loop
-                                                    // cannot stay on the same start element forever.
-                                                    xmlReader.Read();
-                                                    //do nothing since it is not needed
-                                                    break;
-                                            }
+                                            break;
                                         }
                                         else
                                         {
-                                            xmlReader.Read();
-                                            // The file ended before a label and value pair was
-                                            // complete. Values already applied stay in the text
-                                            // boxes.
-                                            if (xmlReader.EOF)
+                                            xmlReader.Close();
+                                            MessageBox.Show(Properties.Resources.UnableToOpen, Properties.Resources.UnableToOpenTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                            return;
+                                        }
+                                    // Reads forward until both a label and a value are found, in
+                                    // either order. They are then applied as one pair and cleared for
+                                    // the next entry.
+                                    case XMLTags.SoftwareOptionEntry:
+                                        while (label == null || entry == null)
+                                        {
+                                            if (xmlReader.IsStartElement())
                                             {
-                                                xmlReader.Close();
-                                                MessageBox.Show(Properties.Resources.XMLFail, Properties.Resources.XMLFailTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                                                return;
+                                                switch (getTag(xmlReader.Name))
+                                                {
+                                                    case XMLTags.Label:
+                                                        if(xmlReader.Read())
+                                                        {
+                                                            label = xmlReader.Value;
+                                                        }
+                                                        break;
+                                                    case XMLTags.Value:
+                                                        if (xmlReader.Read())
+                                                        {
+                                                            entry = xmlReader.Value;
+                                                        }
+                                                        break;
+                                                    default:
+                                                        // Any other element is stepped past so this loop
+                                                        // cannot stay on the same start element forever.
+                                                        xmlReader.Read();
+                                                        //do nothing since it is not needed
+                                                        break;
+                                                }
+                                            }
+                                            else
+                                            {
+                                                xmlReader.Read();
+                                                // The file ended before a label and value pair was
+                                                // complete. Values already applied stay in the text
+                                                // boxes.
+                                                if (xmlReader.EOF)
+                                                {
+                                                    xmlReader.Close();
+                                                    MessageBox.Show(Properties.Resources.XMLFail, Properties.Resources.XMLFailTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                                    return;
+                                                }
                                             }
                                         }
-                                    }
-                                    // A label with no matching entry in the panel is ignored
-                                    // quietly.
-                                    PutValueIntoTextBox(mainOptions, label, entry);
-                                    label = null;
-                                    entry = null;
-                                    break;
+                                        // A label with no matching entry in the panel is ignored
+                                        // quietly.
+                                        PutValueIntoTextBox(mainOptions, label, entry);
+                                        label = null;
+                                        entry = null;
+                                        break;
+                                }
                             }
                         }
                     }
-                    xmlReader.Close();
+                    catch (XmlException)
+                    {
+                        MessageBox.Show(Properties.Resources.XMLFail, Properties.Resources.XMLFailTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                    finally
+                    {
+                        xmlReader.Close();
+                    }
                 }
             }
         }
