@@ -62,9 +62,8 @@ namespace ScannerRobotSoftwareSetup
                 fanucRadioBtn.Checked = false;
                 kukaRadioBtn.Checked = false;
                 motomanRadioBtn.Checked = true;
-                preventChange = false;
                 abbRadioBtn.Checked = false;
-
+                preventChange = false;
             }
         }
 
@@ -88,8 +87,8 @@ namespace ScannerRobotSoftwareSetup
             scanTypeGrp.Text = Resources.ScanType;
             outputDirLabel.Text = Resources.OutputDirectoryLabel;
 
-            // When no directory is stored, the box shows the prompt text. IsDirty then compares
-            // that text with the stored empty or null value, so it reports a change.
+            // When no directory is stored, the box shows the prompt text, which TypedOutputDir
+            // reads as no directory.
             if (GlobalSettings.outputDir == "" || GlobalSettings.outputDir == null)
             {
                 outputDirectory.Text = Resources.OutputDirectoryBoxPrompt;
@@ -189,7 +188,7 @@ namespace ScannerRobotSoftwareSetup
                 GlobalSettings.selectedRobot = RobotUtil.RobotTypes.None;
             }
 
-            GlobalSettings.outputDir = outputDirectory.Text;
+            GlobalSettings.outputDir = TypedOutputDir();
             GlobalSettings.Save();
         }
 
@@ -275,7 +274,7 @@ namespace ScannerRobotSoftwareSetup
             }
             // This is an ordinal, case-sensitive comparison, so a path that differs only in letter
             // case counts as a change.
-            if (!outputDirectory.Text.Equals(GlobalSettings.outputDir))
+            if (!TypedOutputDir().Equals(GlobalSettings.outputDir))
             {
                 return (true);
             }
@@ -298,16 +297,33 @@ namespace ScannerRobotSoftwareSetup
         }
 
         /// <summary>
+        /// The text box as typed; the prompt text stands for no directory.
+        /// </summary>
+        private string TypedOutputDir()
+        {
+            return outputDirectory.Text.Equals(Resources.OutputDirectoryBoxPrompt) ? "" : outputDirectory.Text;
+        }
+
+        /// <summary>
         /// Same as DirectoryExists, but it checks the text box as typed, which may be a path never
-        /// chosen through Browse.
+        /// chosen through Browse. No directory is kept as none, and Build then asks for one.
         /// </summary>
         private bool CheckDirectory()
         {
-            if (!Directory.Exists(outputDirectory.Text))
+            if (TypedOutputDir().Length > 0 && !Directory.Exists(outputDirectory.Text))
             {
                 if (MessageBox.Show(Resources.OutputDirectoryDoesNotExist, Resources.OutputDirectoryDoesNotExistTitle, MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    Directory.CreateDirectory(outputDirectory.Text);
+                    // A path that cannot be created keeps the dialog open, as declining does.
+                    try
+                    {
+                        Directory.CreateDirectory(outputDirectory.Text);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message, Resources.OutputDirectoryDoesNotExistTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return false;
+                    }
                 }
                 else
                 {
@@ -376,6 +392,7 @@ namespace ScannerRobotSoftwareSetup
                     outputDirectory.Text = browser.SelectedPath;
                 }
             }
+            browser.Dispose();
         }
     }
 }

@@ -35,23 +35,36 @@ namespace ScannerRobotSoftwareSetup.Tests
         {
             form = Ui.Open("None", "");
             string output = Path.Combine(dir, "out");
-            using (Dialogs dialogs = new Dialogs(DialogResult.Yes, DialogResult.Yes))
+            string file = Path.Combine(dir, "file");
+            File.WriteAllText(file, "");
+            string fileInTheWay = null;
+            try { Directory.CreateDirectory(file); } catch (IOException e) { fileInTheWay = e.Message; }
+            bool openAfterError = false;
+            using (Dialogs dialogs = new Dialogs(DialogResult.Yes, DialogResult.Yes, DialogResult.OK, DialogResult.Yes, DialogResult.Yes))
             {
+                dialogs.OnSetup = setup => Ui.Click(setup, "okSetupBtn");
+                Ui.Click(form, "setupButton");
+                CollectionAssert.AreEqual(new[] { Resources.SaveSettingsPrompt }, dialogs.Messages);
+                Assert.AreEqual("", Settings.Default.OutputDirectory);
                 dialogs.OnSetup = setup =>
                 {
-                    Ui.Find<RadioButton>(setup, "kukaRadioBtn").Checked = true;
+                    Ui.Find<RadioButton>(setup, "motomanRadioBtn").Checked = true;
+                    Ui.Find<TextBox>(setup, "outputDirectory").Text = file;
+                    Ui.Click(setup, "okSetupBtn");
+                    openAfterError = setup.Visible;
                     Ui.Find<TextBox>(setup, "outputDirectory").Text = output;
                     Ui.Click(setup, "okSetupBtn");
                 };
                 Ui.Click(form, "setupButton");
-                CollectionAssert.AreEqual(new[] { Resources.OutputDirectoryDoesNotExist, Resources.SaveSettingsPrompt }, dialogs.Messages);
+                CollectionAssert.AreEqual(new[] { Resources.SaveSettingsPrompt, Resources.OutputDirectoryDoesNotExist, fileInTheWay, Resources.OutputDirectoryDoesNotExist, Resources.SaveSettingsPrompt }, dialogs.Messages);
             }
+            Assert.IsTrue(openAfterError);
             Assert.IsTrue(Directory.Exists(output));
-            Assert.AreEqual(Resources.Kuka, Settings.Default.RobotType);
+            Assert.AreEqual(Resources.Motoman, Settings.Default.RobotType);
             Assert.AreEqual(Resources.PS, Settings.Default.ScanType);
             Assert.AreEqual(output, Settings.Default.OutputDirectory);
-            Assert.AreEqual(Resources.Kuka, Ui.Find<Label>(form, "robotTypeLabel").Text);
-            CollectionAssert.AreEqual(Labels(Resources.kukaConfig), Ui.Rows(form).Select(r => r.label.Text));
+            Assert.AreEqual(Resources.Motoman, Ui.Find<Label>(form, "robotTypeLabel").Text);
+            CollectionAssert.AreEqual(Labels(Resources.motomanConfig), Ui.Rows(form).Select(r => r.label.Text));
         }
 
         [Test]
