@@ -48,8 +48,11 @@ namespace ScannerRobotSoftwareSetup
             processLabel.Text = RobotUtil.getScanType(GlobalSettings.selectedScan);
             robotTypeLabel.Text = RobotUtil.getRobot(GlobalSettings.selectedRobot);
             buildBtn.Text = Resources.BuildBtn;
+            // Load runs again after Setup and each resize, so the handlers are joined once only.
+            buildBtn.MouseHover -= BuildBtn_MouseHover;
             buildBtn.MouseHover += BuildBtn_MouseHover;
             setupButton.Text = Resources.SetupBtn;
+            setupButton.MouseHover -= SetupButton_MouseHover;
             setupButton.MouseHover += SetupButton_MouseHover;
 
             string s;
@@ -78,7 +81,8 @@ namespace ScannerRobotSoftwareSetup
 
             // Clearing first makes a rerun rebuild the rows instead of appending to them; values
             // typed before a rerun are lost unless they are restored afterwards, as the resize
-            // handler does.
+            // handler does. The old rows are disposed, which frees their window handles.
+            mainOptions.Controls.OfType<Control>().ToList().ForEach(c => c.Dispose());
             mainOptions.Controls.Clear();
             if (s != null)
             {
@@ -106,8 +110,9 @@ namespace ScannerRobotSoftwareSetup
                     }
                     
                 }
-                // The measuring labels are removed before the real rows are added, so only rows
+                // The measuring labels are disposed before the real rows are added, so only rows
                 // remain in the panel.
+                mainOptions.Controls.OfType<Control>().ToList().ForEach(c => c.Dispose());
                 mainOptions.Controls.Clear();
                 foreach (string option_s in cfg)
                 {
@@ -259,7 +264,10 @@ namespace ScannerRobotSoftwareSetup
 
         private void setupButton_Click(object sender, EventArgs e)
         {
-            new Setup().ShowDialog();
+            using (Setup setup = new Setup())
+            {
+                setup.ShowDialog();
+            }
             // Runs after the modal dialog closes, so the labels and rows follow whatever the
             // dialog changed.
             UpdateUI();

@@ -44,7 +44,7 @@ namespace ScannerRobotSoftwareSetup.CustomControls
 
             // Row height fits the taller of label and box.
             this.Height = Math.Max(this.label.Height, textBox.Height);
-            this.Width = largestLabel + textBox.Width;
+            this.Width = largestLabel + 2 + textBox.Width;
         }
 
         
