@@ -80,7 +80,6 @@ namespace ScannerRobotSoftwareSetup.Utilities
                     Indent = true,
                     NewLineChars = "\n"
                 };
-                mySettings.CloseOutput = true;
                 // With no filename given, the record goes into the output directory under the
                 // robot name, so each brand keeps its own record file.
                 if (filename == null)
@@ -118,8 +117,8 @@ namespace ScannerRobotSoftwareSetup.Utilities
                     {
                         SoftwareOptionEntry sOE = (SoftwareOptionEntry)c;
                         w.WriteStartElement(Properties.Resources.XMLSoftwareOptionEntry);
-                        w.WriteElementString(Properties.Resources.XMLLabel, sOE.label.Text.ToString());
-                        w.WriteElementString(Properties.Resources.XMLValue, sOE.textBox.Text.ToString());
+                        w.WriteElementString(Properties.Resources.XMLLabel, sOE.label.Text);
+                        w.WriteElementString(Properties.Resources.XMLValue, sOE.textBox.Text);
                         w.WriteEndElement();
                     }
                 }
