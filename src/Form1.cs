@@ -92,8 +92,7 @@ namespace ScannerRobotSoftwareSetup
                 string[] cfg = s.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
                 string[] option;
                 largestLabelWidth = -1;
-                Label lbl = new Label();
-                lbl.AutoSize = true; //Needed to measure label width
+                Label lbl;
                 // This first pass only measures: each label is placed in the panel and auto-sized
                 // to its text, and the largest width is kept.
                 foreach (string option_s in cfg)

@@ -101,7 +101,6 @@ namespace ScannerRobotSoftwareSetup
             this.MaximizeBox = false;
 
             RobotUtil.RobotTypes robotType = RobotUtil.getRobot(Settings.Default.RobotType);
-            RobotUtil.ScanTypes scanType = RobotUtil.getScanType(Settings.Default.ScanType);
 
             switch (robotType)
             {
